@@ -89,6 +89,18 @@ public class MyContract
             }
         }
 
+        [Fact]
+        public void AnEmptyGridShowsTheError()
+        {
+            using (var form = new DataContractGeneratorForm())
+            {
+                form.Show();
+                form.Controls["ClassName"].Text = "emptyGrid";
+
+                Assert.Equal("Execution Error", ClickGenerateAndCloseTheBox(form));
+            }
+        }
+
         private static string ClickGenerateAndCloseTheBox(Form form)
         {
             string caption = null;

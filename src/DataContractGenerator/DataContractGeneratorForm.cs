@@ -31,7 +31,7 @@ namespace AXEnumViewer.DataContractGenerator
         {
             var result = new List<(string, string, string, string)>();
 
-            if (dataGridView.Rows.Count == 0)
+            if (dataGridView.Rows.Count == 0 || (dataGridView.Rows.Count == 1 && dataGridView.Rows[0].IsNewRow))
             {
                 MessageBox.Show("Error: Please add your required data members in the grid", "Execution Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return result;
