@@ -73,6 +73,9 @@ public class MyContract
 
 }
 ".Replace("\r\n", "\n"), form.Controls["GeneratedContent"].Text.Replace("\r\n", "\n"));
+
+                grid.Rows.Add("str", null, null, null);
+                Assert.Equal("Execution Error", ClickGenerateAndCloseTheBox(form));
             }
         }
 

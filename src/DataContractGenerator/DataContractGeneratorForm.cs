@@ -41,8 +41,13 @@ namespace AXEnumViewer.DataContractGenerator
             {
                 if (row.IsNewRow) continue; // Skip the new row placeholder
 
-                string xppTypeName = row.Cells["XppTypeName"].Value.ToString();
-                string propertyName = row.Cells["propertyName"].Value.ToString();
+                string xppTypeName = row.Cells["XppTypeName"].Value?.ToString();
+                string propertyName = row.Cells["propertyName"].Value?.ToString();
+                if (string.IsNullOrWhiteSpace(xppTypeName) || string.IsNullOrWhiteSpace(propertyName))
+                {
+                    MessageBox.Show("Error: Type and Variable name cannot be empty.", "Execution Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return new List<(string, string, string, string)>();
+                }
                 string collectionType = row.Cells["CollectionType"].Value?.ToString(); // Nullable
                 string individualContractTypeName = row.Cells["IndividualContractTypeName"].Value?.ToString(); // Nullable
 
